@@ -1,16 +1,19 @@
+using System.Diagnostics;
 using AnalyzeUI.Proto;
 using AnalyzeUI.Proto.Messages;
 using Google.Protobuf;
 using Google.Protobuf.WellKnownTypes;
+using Grpc.Core;
 using Grpc.Net.Client;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Xunit;
 
 namespace AnalyzeUI.Tests;
 
-public class PreviewGreeterTests : IClassFixture<WebApplicationFactory<Program>>
+public class PreviewGreeterTests : IClassFixture<WebApplicationFactory<Program>>, IDisposable
 {
     private readonly PreviewGreeter.PreviewGreeterClient client;
+    private readonly string work = Directory.CreateTempSubdirectory("preview-tests").FullName;
 
     public PreviewGreeterTests(WebApplicationFactory<Program> factory)
     {
@@ -18,6 +21,8 @@ public class PreviewGreeterTests : IClassFixture<WebApplicationFactory<Program>>
             new GrpcChannelOptions { HttpHandler = factory.Server.CreateHandler() });
         client = new PreviewGreeter.PreviewGreeterClient(channel);
     }
+
+    public void Dispose() => Directory.Delete(work, true);
 
     [Fact]
     public void TestAnswers()
@@ -65,5 +70,46 @@ public class PreviewGreeterTests : IClassFixture<WebApplicationFactory<Program>>
         Assert.Contains("\"datetime\": \"value 11\"", text);
         Assert.Contains("\"xresolution\": 12000", text);
         Assert.Contains("\"fileSize\": \"" + (19L << 40) + "\"", text);
+    }
+
+    // Makes a test input with ffmpeg from its lavfi sources.
+    private string Make(string name, string source)
+    {
+        var path = Path.Combine(work, name);
+        using var ffmpeg = Process.Start("ffmpeg", ["-v", "error", "-y", "-f", "lavfi", "-i", source, path])!;
+        ffmpeg.WaitForExit();
+        Assert.Equal(0, ffmpeg.ExitCode);
+        return path;
+    }
+
+    [Fact]
+    public void ExifComesFromThePicture()
+    {
+        var path = Path.Combine(AppContext.BaseDirectory, "data", "photo.jpg");
+        var exif = client.GetImageExif(new FileRequest { Path = path });
+        Assert.Equal((64, 48), (exif.ImageWidth, exif.ImageHeight));
+        Assert.Equal(("TestCam", "Model X1"), (exif.Make, exif.Model));
+        Assert.Equal(400, exif.IsoEquivalent);
+        Assert.Equal("f/2.8", exif.FNumber);
+        Assert.Equal("2024:05:06 07:08:09", exif.DateTimeOriginal);
+        Assert.Equal(48.8584, exif.GPSLatitude, 4);
+        Assert.Equal(2.2945, exif.GPSLongitude, 4);
+        Assert.Equal(new FileInfo(path).Length, exif.FileSize);
+        Assert.Equal("", exif.Artist);
+    }
+
+    [Fact]
+    public void AudioDurationIsTheLength()
+    {
+        var path = Make("tone.wav", "sine=frequency=440:duration=2.5");
+        Assert.Equal(2.5, client.GetAudioDuration(new FileRequest { Path = path }).Duration, 2);
+    }
+
+    [Fact]
+    public void EmptyPathGivesAnErrorStatus()
+    {
+        Assert.Throws<RpcException>(() => client.GetImageExif(new FileRequest()));
+        Assert.Throws<RpcException>(() => client.GetAudioDuration(new FileRequest()));
+        Assert.Equal(new Empty(), client.Test(new Empty()));
     }
 }
