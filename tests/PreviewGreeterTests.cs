@@ -1,6 +1,9 @@
 using System.Diagnostics;
+using System.Net;
+using System.Net.Sockets;
 using AnalyzeUI.Proto;
 using AnalyzeUI.Proto.Messages;
+using FFMpegCore;
 using Google.Protobuf;
 using Google.Protobuf.WellKnownTypes;
 using Grpc.Core;
@@ -106,10 +109,67 @@ public class PreviewGreeterTests : IClassFixture<WebApplicationFactory<Program>>
     }
 
     [Fact]
-    public void EmptyPathGivesAnErrorStatus()
+    public void MissingInputGivesAnErrorStatus()
     {
         Assert.Throws<RpcException>(() => client.GetImageExif(new FileRequest()));
         Assert.Throws<RpcException>(() => client.GetAudioDuration(new FileRequest()));
+        var missing = new FileRequest { Path = Path.Combine(work, "missing.mp4"), OutputPath = Path.Combine(work, "out.webm") };
+        Assert.Throws<RpcException>(() => client.ConvertVideo(missing));
         Assert.Equal(new Empty(), client.Test(new Empty()));
+    }
+
+    private static void AssertThumbnail(string path)
+    {
+        var video = FFProbe.Analyse(path).PrimaryVideoStream!;
+        // 640x480 and 320x240 inputs: 256 wide, the height keeping 4:3.
+        Assert.Equal((256, 192), (video.Width, video.Height));
+    }
+
+    [Fact]
+    public void ThumbnailsHaveTheThumbnailWidth()
+    {
+        var picture = new FileRequest { Path = Make("picture.png", "testsrc=size=640x480:duration=0.04"), OutputPath = Path.Combine(work, "picture.jpg") };
+        client.GetImageThumbnail(picture);
+        AssertThumbnail(picture.OutputPath);
+        var video = new FileRequest { Path = Make("video.mp4", "testsrc=size=320x240:duration=2"), OutputPath = Path.Combine(work, "video.png") };
+        client.GetVideoThumbnail(video);
+        AssertThumbnail(video.OutputPath);
+    }
+
+    [Fact]
+    public void UrlThumbnailReadsFromHttp()
+    {
+        var picture = File.ReadAllBytes(Make("served.png", "testsrc=size=640x480:duration=0.04"));
+        var free = new TcpListener(IPAddress.Loopback, 0);
+        free.Start();
+        var port = ((IPEndPoint)free.LocalEndpoint).Port;
+        free.Stop();
+        using var server = new HttpListener();
+        server.Prefixes.Add($"http://127.0.0.1:{port}/");
+        server.Start();
+        _ = Task.Run(async () => {
+            while (true) {
+                var call = await server.GetContextAsync();
+                await call.Response.OutputStream.WriteAsync(picture);
+                call.Response.Close();
+            }
+        });
+        var output = Path.Combine(work, "url.jpg");
+        client.GetUrlThumbnail(new UrlRequest { Url = $"http://127.0.0.1:{port}/served.png", OutputPath = output });
+        AssertThumbnail(output);
+    }
+
+    [Fact]
+    public void ConversionsTakeTheOutputFormat()
+    {
+        var image = new FileRequest { Path = Make("image.png", "testsrc=size=64x48:duration=0.04"), OutputPath = Path.Combine(work, "image.jpg") };
+        client.ConvertImage(image);
+        Assert.Equal("mjpeg", FFProbe.Analyse(image.OutputPath).PrimaryVideoStream!.CodecName);
+        var audio = new FileRequest { Path = Make("audio.wav", "sine=duration=1"), OutputPath = Path.Combine(work, "audio.mp3") };
+        client.ConvertAudio(audio);
+        Assert.Equal("mp3", FFProbe.Analyse(audio.OutputPath).PrimaryAudioStream!.CodecName);
+        var video = new FileRequest { Path = Make("clip.mp4", "testsrc=size=160x120:duration=1"), OutputPath = Path.Combine(work, "clip.webm") };
+        client.ConvertVideo(video);
+        Assert.Equal("vp9", FFProbe.Analyse(video.OutputPath).PrimaryVideoStream!.CodecName);
     }
 }

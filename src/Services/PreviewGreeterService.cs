@@ -11,6 +11,9 @@ namespace AnalyzeUI.Services;
 
 public class PreviewGreeterService : PreviewGreeter.PreviewGreeterBase
 {
+    // Width of every thumbnail in pixels; the height keeps the aspect ratio.
+    private const int ThumbnailWidth = 256;
+
     // The front end's check that the back end is up.
     public override Task<Empty> Test(Empty request, ServerCallContext context) => Task.FromResult(new Empty());
 
@@ -81,4 +84,35 @@ public class PreviewGreeterService : PreviewGreeter.PreviewGreeterBase
 
     public override async Task<AudioDurationResponse> GetAudioDuration(FileRequest request, ServerCallContext context) =>
         new AudioDurationResponse { Duration = (await FFProbe.AnalyseAsync(request.Path)).Duration.TotalSeconds };
+
+    public override Task<Empty> GetImageThumbnail(FileRequest request, ServerCallContext context) =>
+        Thumbnail(FFMpegArguments.FromFileInput(request.Path), request.OutputPath);
+
+    public override Task<Empty> GetVideoThumbnail(FileRequest request, ServerCallContext context) =>
+        Thumbnail(FFMpegArguments.FromFileInput(request.Path), request.OutputPath);
+
+    public override Task<Empty> GetUrlThumbnail(UrlRequest request, ServerCallContext context) =>
+        Thumbnail(FFMpegArguments.FromUrlInput(request.Url), request.OutputPath);
+
+    public override Task<Empty> ConvertImage(FileRequest request, ServerCallContext context) => Convert(request);
+
+    public override Task<Empty> ConvertAudio(FileRequest request, ServerCallContext context) => Convert(request);
+
+    public override Task<Empty> ConvertVideo(FileRequest request, ServerCallContext context) => Convert(request);
+
+    // The first frame of the input, scaled to the thumbnail's width.
+    private static Task<Empty> Thumbnail(FFMpegArguments input, string outputPath) =>
+        Run(input.OutputToFile(outputPath, true, options => options
+            .WithVideoFilters(filters => filters.Scale(ThumbnailWidth, -1))
+            .WithFrameCount(1)));
+
+    // ffmpeg takes the output's format from its extension.
+    private static Task<Empty> Convert(FileRequest request) =>
+        Run(FFMpegArguments.FromFileInput(request.Path).OutputToFile(request.OutputPath, true));
+
+    private static async Task<Empty> Run(FFMpegArgumentProcessor processor)
+    {
+        await processor.ProcessAsynchronously();
+        return new Empty();
+    }
 }
