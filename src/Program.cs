@@ -4,5 +4,3 @@ builder.Services.AddGrpc();
 var app = builder.Build();
 app.MapGrpcService<AnalyzeUI.Services.PreviewGreeterService>();
 app.Run();
-
-public partial class Program { }
