@@ -18,7 +18,7 @@ namespace AnalyzeUI.Proto.Messages {
     static ExifReflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
-            "ChNNZXNzYWdlcy9FeGlmLnByb3RvIskIChFJbWFnZUV4aWZSZXNwb25zZRIT",
+            "ChNNZXNzYWdlcy9FeGlmLnByb3RvIsoIChFJbWFnZUV4aWZSZXNwb25zZRIT",
             "CgtpbWFnZV93aWR0aBgBIAEoBRIUCgxpbWFnZV9oZWlnaHQYAiABKAUSEwoL",
             "R1BTTGF0aXR1ZGUYAyABKAESFAoMR1BTTG9uZ2l0dWRlGAQgASgBEg4KBmFy",
             "dGlzdBgFIAEoCRIRCgljb3B5cmlnaHQYBiABKAkSDAoEbWFrZRgHIAEoCRIN",
@@ -36,20 +36,20 @@ namespace AnalyzeUI.Proto.Messages {
             "EhAKCGFwZXJ0dXJlGB8gASgBEhIKCmJyaWdodG5lc3MYICABKAESFAoMRXhw",
             "b3N1cmVCaWFzGCEgASgBEhQKDE1ldGVyaW5nTW9kZRgiIAEoCRINCgVmbGFz",
             "aBgjIAEoCRITCgtGb2NhbExlbmd0aBgkIAEoARIXCg9TdWJqZWN0TG9jYXRp",
-            "b24YJSABKAkSFAoMdXNlcl9jb21tZW50GCYgASgJEhwKFFN1YnNlY29uZFRp",
-            "bWVPcmlnaW5hGCcgASgBEh4KFlN1YnNlY29uZFRpbWVEaWdpdGl6ZWQYKCAB",
-            "KAESFwoPRmxhc2hwaXhWZXJzaW9uGCkgASgJEhIKCkNvbG9yU3BhY2UYKiAB",
-            "KAkSFQoNU2Vuc2luZ01ldGhvZBgrIAEoCRIRCglTY2VuZVR5cGUYLCABKAkS",
-            "FQoNZXhwb3N1cmVfbW9kZRgtIAEoCRIYChBXaGl0ZUJhbGFuY2VNb2RlGC4g",
-            "ASgJEhgKEFNjZW5lQ2FwdHVyZVR5cGUYLyABKAkSHAoUU3ViamVjdERpc3Rh",
-            "bmNlUmFuZ2UYMCABKAkSGQoRTGVuc1NwZWNpZmljYXRpb24YMSABKAlCG6oC",
-            "GEFuYWx5emVVSS5Qcm90by5NZXNzYWdlc2IGcHJvdG8z"));
+            "b24YJSABKAkSFAoMdXNlcl9jb21tZW50GCYgASgJEh0KFVN1YnNlY29uZFRp",
+            "bWVPcmlnaW5hbBgnIAEoARIeChZTdWJzZWNvbmRUaW1lRGlnaXRpemVkGCgg",
+            "ASgBEhcKD0ZsYXNocGl4VmVyc2lvbhgpIAEoCRISCgpDb2xvclNwYWNlGCog",
+            "ASgJEhUKDVNlbnNpbmdNZXRob2QYKyABKAkSEQoJU2NlbmVUeXBlGCwgASgJ",
+            "EhUKDWV4cG9zdXJlX21vZGUYLSABKAkSGAoQV2hpdGVCYWxhbmNlTW9kZRgu",
+            "IAEoCRIYChBTY2VuZUNhcHR1cmVUeXBlGC8gASgJEhwKFFN1YmplY3REaXN0",
+            "YW5jZVJhbmdlGDAgASgJEhkKEUxlbnNTcGVjaWZpY2F0aW9uGDEgASgJQhuq",
+            "AhhBbmFseXplVUkuUHJvdG8uTWVzc2FnZXNiBnByb3RvMw=="));
       // The property names are those of ImageExif.Generated.cs, which spells DateTime, XResolution
       // and YResolution where protoc would write Datetime, Xresolution and Yresolution.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::AnalyzeUI.Proto.Messages.ImageExifResponse), global::AnalyzeUI.Proto.Messages.ImageExifResponse.Parser, new[]{ "ImageWidth", "ImageHeight", "GPSLatitude", "GPSLongitude", "Artist", "Copyright", "Make", "Model", "Orientation", "Software", "DateTime", "XResolution", "YResolution", "ResolutionUnit", "TileWidth", "TileLength", "CreateTime", "ModifiedTime", "FileSize", "LensMake", "LensModel", "ExposureTime", "FNumber", "ExposureProgram", "IsoEquivalent", "ExifVersion", "DateTimeOriginal", "DateTimeDigitized", "ComponentsConfiguration", "ShutterSpeed", "Aperture", "Brightness", "ExposureBias", "MeteringMode", "Flash", "FocalLength", "SubjectLocation", "UserComment", "SubsecondTimeOrigina", "SubsecondTimeDigitized", "FlashpixVersion", "ColorSpace", "SensingMethod", "SceneType", "ExposureMode", "WhiteBalanceMode", "SceneCaptureType", "SubjectDistanceRange", "LensSpecification" }, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::AnalyzeUI.Proto.Messages.ImageExifResponse), global::AnalyzeUI.Proto.Messages.ImageExifResponse.Parser, new[]{ "ImageWidth", "ImageHeight", "GPSLatitude", "GPSLongitude", "Artist", "Copyright", "Make", "Model", "Orientation", "Software", "DateTime", "XResolution", "YResolution", "ResolutionUnit", "TileWidth", "TileLength", "CreateTime", "ModifiedTime", "FileSize", "LensMake", "LensModel", "ExposureTime", "FNumber", "ExposureProgram", "IsoEquivalent", "ExifVersion", "DateTimeOriginal", "DateTimeDigitized", "ComponentsConfiguration", "ShutterSpeed", "Aperture", "Brightness", "ExposureBias", "MeteringMode", "Flash", "FocalLength", "SubjectLocation", "UserComment", "SubsecondTimeOriginal", "SubsecondTimeDigitized", "FlashpixVersion", "ColorSpace", "SensingMethod", "SceneType", "ExposureMode", "WhiteBalanceMode", "SceneCaptureType", "SubjectDistanceRange", "LensSpecification" }, null, null, null, null)
           }));
     }
     #endregion

@@ -86,7 +86,7 @@ namespace AnalyzeUI.Proto.Messages {
       focalLength_ = other.focalLength_;
       subjectLocation_ = other.subjectLocation_;
       userComment_ = other.userComment_;
-      subsecondTimeOrigina_ = other.subsecondTimeOrigina_;
+      subsecondTimeOriginal_ = other.subsecondTimeOriginal_;
       subsecondTimeDigitized_ = other.subsecondTimeDigitized_;
       flashpixVersion_ = other.flashpixVersion_;
       colorSpace_ = other.colorSpace_;
@@ -490,13 +490,13 @@ namespace AnalyzeUI.Proto.Messages {
       }
     }
 
-    /// <summary>Field number for the "SubsecondTimeOrigina" field.</summary>
-    public const int SubsecondTimeOriginaFieldNumber = 39;
-    private double subsecondTimeOrigina_;
-    public double SubsecondTimeOrigina {
-      get { return subsecondTimeOrigina_; }
+    /// <summary>Field number for the "SubsecondTimeOriginal" field.</summary>
+    public const int SubsecondTimeOriginalFieldNumber = 39;
+    private double subsecondTimeOriginal_;
+    public double SubsecondTimeOriginal {
+      get { return subsecondTimeOriginal_; }
       set {
-        subsecondTimeOrigina_ = value;
+        subsecondTimeOriginal_ = value;
       }
     }
 
@@ -659,7 +659,7 @@ namespace AnalyzeUI.Proto.Messages {
       if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(FocalLength, other.FocalLength)) return false;
       if (SubjectLocation != other.SubjectLocation) return false;
       if (UserComment != other.UserComment) return false;
-      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(SubsecondTimeOrigina, other.SubsecondTimeOrigina)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(SubsecondTimeOriginal, other.SubsecondTimeOriginal)) return false;
       if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(SubsecondTimeDigitized, other.SubsecondTimeDigitized)) return false;
       if (FlashpixVersion != other.FlashpixVersion) return false;
       if (ColorSpace != other.ColorSpace) return false;
@@ -721,7 +721,7 @@ namespace AnalyzeUI.Proto.Messages {
       if (FocalLength != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(FocalLength);
       if (SubjectLocation.Length != 0) hash ^= SubjectLocation.GetHashCode();
       if (UserComment.Length != 0) hash ^= UserComment.GetHashCode();
-      if (SubsecondTimeOrigina != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SubsecondTimeOrigina);
+      if (SubsecondTimeOriginal != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SubsecondTimeOriginal);
       if (SubsecondTimeDigitized != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(SubsecondTimeDigitized);
       if (FlashpixVersion.Length != 0) hash ^= FlashpixVersion.GetHashCode();
       if (ColorSpace.Length != 0) hash ^= ColorSpace.GetHashCode();
@@ -931,9 +931,9 @@ namespace AnalyzeUI.Proto.Messages {
         output.WriteRawTag(178, 2);
         output.WriteString(UserComment);
       }
-      if (SubsecondTimeOrigina != 0D) {
+      if (SubsecondTimeOriginal != 0D) {
         output.WriteRawTag(185, 2);
-        output.WriteDouble(SubsecondTimeOrigina);
+        output.WriteDouble(SubsecondTimeOriginal);
       }
       if (SubsecondTimeDigitized != 0D) {
         output.WriteRawTag(193, 2);
@@ -1111,7 +1111,7 @@ namespace AnalyzeUI.Proto.Messages {
       if (UserComment.Length != 0) {
         size += 2 + pb::CodedOutputStream.ComputeStringSize(UserComment);
       }
-      if (SubsecondTimeOrigina != 0D) {
+      if (SubsecondTimeOriginal != 0D) {
         size += 2 + 8;
       }
       if (SubsecondTimeDigitized != 0D) {
@@ -1277,8 +1277,8 @@ namespace AnalyzeUI.Proto.Messages {
       if (other.UserComment.Length != 0) {
         UserComment = other.UserComment;
       }
-      if (other.SubsecondTimeOrigina != 0D) {
-        SubsecondTimeOrigina = other.SubsecondTimeOrigina;
+      if (other.SubsecondTimeOriginal != 0D) {
+        SubsecondTimeOriginal = other.SubsecondTimeOriginal;
       }
       if (other.SubsecondTimeDigitized != 0D) {
         SubsecondTimeDigitized = other.SubsecondTimeDigitized;
@@ -1497,7 +1497,7 @@ namespace AnalyzeUI.Proto.Messages {
           }
           // 313 = 39 << 3 | 1. The value arrives as a double, unlike the string date fields above.
           case 313: {
-            SubsecondTimeOrigina = input.ReadDouble();
+            SubsecondTimeOriginal = input.ReadDouble();
             break;
           }
           case 321: {

@@ -68,7 +68,7 @@ public class PreviewGreeterService : PreviewGreeter.PreviewGreeterBase
             FocalLength = Real(ExifDirectoryBase.TagFocalLength),
             SubjectLocation = Text(ExifDirectoryBase.TagSubjectLocation),
             UserComment = Text(ExifDirectoryBase.TagUserComment),
-            SubsecondTimeOrigina = Real(ExifDirectoryBase.TagSubsecondTimeOriginal),
+            SubsecondTimeOriginal = Real(ExifDirectoryBase.TagSubsecondTimeOriginal),
             SubsecondTimeDigitized = Real(ExifDirectoryBase.TagSubsecondTimeDigitized),
             FlashpixVersion = Text(ExifDirectoryBase.TagFlashpixVersion),
             ColorSpace = Text(ExifDirectoryBase.TagColorSpace),
